@@ -1336,7 +1336,7 @@ namespace cmpmntwu_
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("cmpmntwuent : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("cmpmntwuent : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 			return true;
@@ -1349,7 +1349,7 @@ namespace cmpmntwu_
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("cmpmntwuent : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("cmpmntwuent : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 			return true;
@@ -1440,7 +1440,7 @@ namespace cmpmntwu_
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("cmpmntwuent : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("cmpmntwuent : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 			return true;
@@ -1453,7 +1453,7 @@ namespace cmpmntwu_
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("cmpmntwuent : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("cmpmntwuent : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 			return true;

@@ -1472,7 +1472,7 @@ using Plf.Ramco.WebCallout.Interface;
 			}
 			catch (Exception Ex)
 			{
-				FillMessageObject("cmpmntwuuseadl : PreProcess1()", "ILBO0011", Ex.Message);
+				FillMessageObject("cmpmntwuuseadl : PreProcess2()", "ILBO0012", Ex.Message);
 				throw new Exception(Ex.Message, Ex);
 			}
 			#endregion
@@ -1486,7 +1486,7 @@ using Plf.Ramco.WebCallout.Interface;
 			}
 			catch (Exception Ex)
 			{
-				FillMessageObject("cmpmntwuuseadl : PreProcess1()", "ILBO0011", Ex.Message);
+				FillMessageObject("cmpmntwuuseadl : PreProcess2()", "ILBO0012", Ex.Message);
 				throw new Exception(Ex.Message, Ex);
 			}
 			#endregion
@@ -1592,7 +1592,7 @@ using Plf.Ramco.WebCallout.Interface;
 			}
 			catch (Exception Ex)
 			{
-				FillMessageObject("cmpmntwuuseadl : PreProcess1()", "ILBO0011", Ex.Message);
+				FillMessageObject("cmpmntwuuseadl : PreProcess3()", "ILBO0013", Ex.Message);
 				throw new Exception(Ex.Message, Ex);
 			}
 			#endregion
@@ -1606,7 +1606,7 @@ using Plf.Ramco.WebCallout.Interface;
 			}
 			catch (Exception Ex)
 			{
-				FillMessageObject("cmpmntwuuseadl : PreProcess1()", "ILBO0011", Ex.Message);
+				FillMessageObject("cmpmntwuuseadl : PreProcess3()", "ILBO0013", Ex.Message);
 				throw new Exception(Ex.Message, Ex);
 			}
 			#endregion

@@ -1652,7 +1652,7 @@ namespace cmpmntwu_
             }
             catch (Exception e)
             {
-                this.FillMessageObject("cmpmntwudtadl : PreProcess1()","ILBO0011", e.Message );
+                this.FillMessageObject("cmpmntwudtadl : PreProcess2()","ILBO0012", e.Message );
                 throw new Exception(e.Message,e);
             }
         }
@@ -1668,7 +1668,7 @@ namespace cmpmntwu_
             }
             catch (Exception e)
             {
-                this.FillMessageObject("cmpmntwudtadl : PreProcess1()","ILBO0011", e.Message );
+                this.FillMessageObject("cmpmntwudtadl : PreProcess2()","ILBO0012", e.Message );
                 throw new Exception(e.Message,e);
             }
         }
@@ -1781,7 +1781,7 @@ namespace cmpmntwu_
             }
             catch (Exception e)
             {
-                this.FillMessageObject("cmpmntwudtadl : PreProcess1()","ILBO0011", e.Message );
+                this.FillMessageObject("cmpmntwudtadl : PreProcess3()","ILBO0013", e.Message );
                 throw new Exception(e.Message,e);
             }
         }
@@ -1797,7 +1797,7 @@ namespace cmpmntwu_
             }
             catch (Exception e)
             {
-                this.FillMessageObject("cmpmntwudtadl : PreProcess1()","ILBO0011", e.Message );
+                this.FillMessageObject("cmpmntwudtadl : PreProcess3()","ILBO0013", e.Message );
                 throw new Exception(e.Message,e);
             }
         }

@@ -233,7 +233,7 @@ using Plf.Ramco.WebCallout.Interface;
 			}
 		}   
 
-		#region A
+		#region Constructor_Start
 		public bool Constructor_Start(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			try
@@ -259,7 +259,7 @@ using Plf.Ramco.WebCallout.Interface;
 
 		#endregion 
 
-		#region B
+		#region Constructor_After_AddViewInfo
 		public bool Constructor_After_AddViewInfo(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			try
@@ -285,7 +285,7 @@ using Plf.Ramco.WebCallout.Interface;
 
 		#endregion 
 
-		#region C
+		#region Constructor_After_InitializeControls
 		public bool Constructor_After_InitializeControls(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			try
@@ -311,7 +311,7 @@ using Plf.Ramco.WebCallout.Interface;
 
 		#endregion 
 
-		#region D
+		#region Constructor_End
 		public bool Constructor_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			try

@@ -1861,9 +1861,9 @@ namespace cmpmntwu_
 			try
 			{
 
-				ISessionManager pI = (ISessionManager)HttpContext.Current.Session["SessionManager"] ;
-				IMessage mcm = pI.GetMessageObject() ;  
-				mcm.AddMessage (sErrNumber , sErrMessage , sMethod , String.Empty , "5");
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"] ;
+				IMessage IMsg = ISManager.GetMessageObject() ;  
+				IMsg.AddMessage (sErrNumber , sErrMessage , sMethod , String.Empty , "5");
 			}
 			catch(Exception) {}
 		}

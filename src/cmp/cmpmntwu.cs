@@ -2097,8 +2097,8 @@ using Plf.Ramco.WebCallout.Interface;
 		{
 			try
 			{
-				ISessionManager ISManager1 = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-				IMessage IMsg = ISManager1.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
 				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch(Exception)

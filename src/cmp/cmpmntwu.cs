@@ -25,8 +25,7 @@ using Plf.Ramco.WebCallout.Interface;
 		{
 			try
 			{ 
-				 IControl varcntrl = null;
-				return varcntrl;
+				return null;
 			}
 			catch(Exception Ex)
 			{
@@ -39,8 +38,7 @@ using Plf.Ramco.WebCallout.Interface;
 		{
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception Ex)
 			{
@@ -90,8 +88,7 @@ using Plf.Ramco.WebCallout.Interface;
 		{
 			try
 			{
-				 IGlobalVariable objvariable=null;
-				return objvariable;
+				return null;
 			}
 			catch(Exception Ex)
 			{
@@ -118,8 +115,7 @@ using Plf.Ramco.WebCallout.Interface;
 		{
 			try
 			{
-				long nValue = 1;
-				return nValue;
+				return 1;
 			}
 			catch(Exception Ex)
 			{
@@ -197,8 +193,7 @@ using Plf.Ramco.WebCallout.Interface;
 		{
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 			catch(Exception Ex)
 			{
@@ -223,8 +218,7 @@ using Plf.Ramco.WebCallout.Interface;
 		{
 			try
 			{
-            object objReturn = true;
-				return objReturn;
+				return true;
 			}
 			catch(Exception Ex)
 			{
@@ -633,8 +627,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				IControl varcntrl = null;
-				return varcntrl;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -648,8 +641,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				IControl varcntrl = null;
-				return varcntrl;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -664,8 +656,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				IControl varcntrl = null;
-				return varcntrl;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -679,8 +670,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				IControl varcntrl = null;
-				return varcntrl;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -695,8 +685,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				IControl varcntrl = null;
-				return varcntrl;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -710,8 +699,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				IControl varcntrl = null;
-				return varcntrl;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -730,8 +718,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception Ex)
 			{
@@ -745,8 +732,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception Ex)
 			{
@@ -761,8 +747,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception Ex)
 			{
@@ -776,8 +761,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception Ex)
 			{
@@ -792,8 +776,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception Ex)
 			{
@@ -807,8 +790,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception Ex)
 			{
@@ -827,8 +809,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				  long nValue = 1;
-				return nValue;
+				return 1;
 			}
 			catch (Exception Ex)
 			{
@@ -842,8 +823,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				  long nValue = 1;
-				return nValue;
+				return 1;
 			}
 			catch (Exception Ex)
 			{
@@ -858,8 +838,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				  long nValue = 1;
-				return nValue;
+				return 1;
 			}
 			catch (Exception Ex)
 			{
@@ -873,8 +852,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				  long nValue = 1;
-				return nValue;
+				return 1;
 			}
 			catch (Exception Ex)
 			{
@@ -889,8 +867,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				  long nValue = 1;
-				return nValue;
+				return 1;
 			}
 			catch (Exception Ex)
 			{
@@ -904,8 +881,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				  long nValue = 1;
-				return nValue;
+				return 1;
 			}
 			catch (Exception Ex)
 			{
@@ -1009,8 +985,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				IGlobalVariable objvariable = null;
-				return objvariable;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -1025,8 +1000,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				IGlobalVariable objvariable = null;
-				return objvariable;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -1679,8 +1653,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				object objReturn = null;
-				return objReturn;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -1694,8 +1667,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				object objReturn = null;
-				return objReturn;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -1710,8 +1682,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				object objReturn = null;
-				return objReturn;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -1725,8 +1696,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				object objReturn = null;
-				return objReturn;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -1741,8 +1711,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				object objReturn = null;
-				return objReturn;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -1756,8 +1725,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				object objReturn = null;
-				return objReturn;
+				return null;
 			}
 			catch (Exception Ex)
 			{
@@ -2000,8 +1968,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 			catch (Exception Ex)
 			{
@@ -2015,8 +1982,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 			catch (Exception Ex)
 			{
@@ -2031,8 +1997,7 @@ using Plf.Ramco.WebCallout.Interface;
 			#region
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 			catch (Exception Ex)
 			{
